@@ -26,9 +26,11 @@ namespace EapiClient {
         public EapiMessageServiceClient() {
         }
         
+#if NETFRAMEWORK
         public EapiMessageServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
+#endif
         
         /// <summary>
         /// Pairs with EapiDefaultBinding when no endpoint is configured; the address is supplied by
@@ -38,6 +40,7 @@ namespace EapiClient {
                 base(binding, remoteAddress) {
         }
         
+#if NETFRAMEWORK
         public EapiMessageServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
@@ -45,6 +48,7 @@ namespace EapiClient {
         public EapiMessageServiceClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         /// <summary>
         /// Every read builds and returns a new binding, so changing one returned instance never
