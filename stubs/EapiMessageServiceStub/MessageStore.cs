@@ -67,21 +67,13 @@ namespace EapiClient.Stub {
         }
         
         public getMessageDetailByReferenceResponse getMessageDetailByReference(getMessageDetailByReference request) {
-            erosMessage found = this.Find(request.mainMemberCode, directionType.BOTH,
-                stored => stored.message.referenceNumber == request.referenceNumber).SingleOrDefault();
-            if (found == null) {
-                throw Fault(errorCode.INVALID_REFERENCE_NUMBER, "No message has the reference " + request.referenceNumber + ".");
-            }
-            return new getMessageDetailByReferenceResponse(new singleMessageResponse { erosMessage = found });
+            return new getMessageDetailByReferenceResponse(this.Detail(request.mainMemberCode, stored => stored.message.referenceNumber == request.referenceNumber,
+                errorCode.INVALID_REFERENCE_NUMBER, "No message has the reference " + request.referenceNumber + "."));
         }
         
         public getMessageDetailByMessageIDResponse getMessageDetailByMessageID(getMessageDetailByMessageID request) {
-            erosMessage found = this.Find(request.mainMemberCode, directionType.BOTH,
-                stored => stored.message.messageId == request.messageId).SingleOrDefault();
-            if (found == null) {
-                throw Fault(errorCode.INVOKE_GET_MESSAGE_DETAIL_MESSAGE_ID_ERROR, "No message has the id " + request.messageId + ".");
-            }
-            return new getMessageDetailByMessageIDResponse(new singleMessageResponse { erosMessage = found });
+            return new getMessageDetailByMessageIDResponse(this.Detail(request.mainMemberCode, stored => stored.message.messageId == request.messageId,
+                errorCode.INVOKE_GET_MESSAGE_DETAIL_MESSAGE_ID_ERROR, "No message has the id " + request.messageId + "."));
         }
         
         public confirmMessageByReferenceResponse confirmMessageByReference(confirmMessageByReference request) {
@@ -107,8 +99,15 @@ namespace EapiClient.Stub {
             }
         }
         
-        private static FaultException<eapiMessageServiceFault> Fault(errorCode errorCode, string reason) {
-            return new FaultException<eapiMessageServiceFault>(new eapiMessageServiceFault { errorCode = errorCode }, reason);
+        /// <summary>
+        /// The message that the member sent or received and that passes the test, else the fault.
+        /// </summary>
+        private singleMessageResponse Detail(string mainMemberCode, Func<StoredMessage, bool> test, errorCode notFound, string reason) {
+            erosMessage found = this.Find(mainMemberCode, directionType.BOTH, test).SingleOrDefault();
+            if (found == null) {
+                throw new FaultException<eapiMessageServiceFault>(new eapiMessageServiceFault { errorCode = notFound }, reason);
+            }
+            return new singleMessageResponse { erosMessage = found };
         }
     }
 }
