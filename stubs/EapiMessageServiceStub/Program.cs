@@ -132,10 +132,13 @@ namespace EapiClient.Stub {
             
             private readonly XmlSerializer serializer;
             
-            public Body(Type messageContract) : this(messageContract.GetCustomAttribute<MessageContractAttribute>().WrapperName,
-                    BodyFields(messageContract).Select(field => Part(field.Name, field.FieldType, field)).ToArray()) {
+            public Body(Type messageContract) : this(messageContract, BodyFields(messageContract)) {
+            }
+            
+            private Body(Type messageContract, FieldInfo[] fields) : this(messageContract.GetCustomAttribute<MessageContractAttribute>().WrapperName,
+                    fields.Select(field => Part(field.Name, field.FieldType, field)).ToArray()) {
                 this.messageContract = messageContract;
-                this.fields = BodyFields(messageContract);
+                this.fields = fields;
             }
             
             public Body(string name, params XmlReflectionMember[] parts) {
