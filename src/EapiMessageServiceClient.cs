@@ -17,7 +17,7 @@ namespace EapiClient {
     
     /// <summary>
     /// The client implements the service interface itself, so the request-taking overloads satisfy
-    /// the contract. The simple overloads reach them through a cast to the interface.
+    /// the contract. The simple overloads call them directly.
     /// </summary>
     public class EapiMessageServiceClient : System.ServiceModel.ClientBase<EapiClient.IEAPIMessageService>, EapiClient.IEAPIMessageService {
         /// <summary>
@@ -135,10 +135,9 @@ namespace EapiClient {
             inValue.startDate = startDate;
             inValue.endDate = endDate;
             inValue.direction = direction;
-            // The interface cast routes the call through the request-taking overload above, which
-            // sends on the channel. Only the inner list result is returned to the caller.
-            getMessageListResponse retVal = ((EapiClient.IEAPIMessageService)(this)).getMessageList(inValue);
-            return retVal.multiMessageListResponse;
+            // The call goes through the request-taking overload above, which sends on the
+            // channel. Only the inner list result is returned to the caller.
+            return this.getMessageList(inValue).multiMessageListResponse;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -163,10 +162,8 @@ namespace EapiClient {
             getNewMessageList inValue = new getNewMessageList();
             inValue.mainMemberCode = mainMemberCode;
             inValue.maxResults = maxResults;
-            getNewMessageListResponse retVal =
-                ((EapiClient.IEAPIMessageService)(this)).getNewMessageList(inValue);
             // Only the inner new-list result is returned.
-            return retVal.multiMessageNewListResponse;
+            return this.getNewMessageList(inValue).multiMessageNewListResponse;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -194,8 +191,7 @@ namespace EapiClient {
             getMessageDetailByReference inValue = new getMessageDetailByReference();
             inValue.mainMemberCode = mainMemberCode;
             inValue.referenceNumber = referenceNumber;
-            getMessageDetailByReferenceResponse retVal = ((EapiClient.IEAPIMessageService)(this)).getMessageDetailByReference(inValue);
-            return retVal.singleMessageResponse;
+            return this.getMessageDetailByReference(inValue).singleMessageResponse;
         }
 
         /// <summary>
@@ -228,8 +224,7 @@ namespace EapiClient {
             getMessageDetailByMessageID inValue = new getMessageDetailByMessageID();
             inValue.mainMemberCode = mainMemberCode;
             inValue.messageId = messageId;
-            getMessageDetailByMessageIDResponse retVal = ((EapiClient.IEAPIMessageService)(this)).getMessageDetailByMessageID(inValue);
-            return retVal.singleMessageResponse;
+            return this.getMessageDetailByMessageID(inValue).singleMessageResponse;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -257,9 +252,8 @@ namespace EapiClient {
             confirmMessageByReference inValue = new confirmMessageByReference();
             inValue.mainMemberCode = mainMemberCode;
             inValue.referenceNumber = referenceNumber;
-            confirmMessageByReferenceResponse retVal = ((EapiClient.IEAPIMessageService)(this)).confirmMessageByReference(inValue);
             // Only the inner confirmation result is returned.
-            return retVal.confirmResponse;
+            return this.confirmMessageByReference(inValue).confirmResponse;
         }
     }
 }
